@@ -5,16 +5,15 @@ using VoxelBusters.UASUtils;
 using VoxelBusters.UnityEngineUtils;
 using VoxelBusters.Utility;
 
-ExamplePlatform platform = new ExamplePlatform ();
+var platform = new ExamplePlatform ();
 platform.OpenStoreLink (args[0]);
 platform.SetApplicationIconBadgeNumber (int.Parse (args[1]));
-Console.WriteLine (platform.CreateRateMyApp (new RateMyAppSettings ()));
-Console.WriteLine (platform.AssetStoreProduct);
+Console.WriteLine ($"{platform.CreateRateMyApp (new RateMyAppSettings ())} {platform.AssetStoreProduct}");
 platform.OnBeforeSave ();
 Console.WriteLine ($"{eSocialServiceType.ALL} {eInspectorButtonPosition.TOP} {eJSONToken.STRING}");
 
 /// <summary>
-/// Does a native platform's part, printing what it is given.
+/// A native platform that prints what it is given.
 /// </summary>
 class ExamplePlatform : IUtilityPlatform, IAssetStoreProduct, ISaveAssetCallback
 {
